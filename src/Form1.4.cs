@@ -410,6 +410,11 @@ namespace MelmeLix
             txt_StopCode_W.Text = StopCode_W;
         }
 
+        private delegate void dStatus();
+        private delegate void dTell_Inputs();
+        private delegate void dTell_Outputs();
+        private delegate void dStopCode();
+
         /// <summary>
         /// Starts the endless polling thread. Device queries run on this thread, and every control
         /// update goes through Invoke so it runs on the UI thread. The empty catch keeps the loop
@@ -624,10 +629,6 @@ namespace MelmeLix
         }
 
         #region Iniload/read/save function
-        [DllImport("kernel32.dll")]
-        private static extern int GetPrivateProfileString(string Section, string Key, string Default, StringBuilder RetVal, int Size, string FilePath);
-        [DllImport("kernel32.dll")]
-        private static extern long WritePrivateProfileString(string Section, string Key, string Val, string FilePath);
         /// <summary>
         /// 寫入設定檔
         /// </summary>
