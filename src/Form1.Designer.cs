@@ -1450,21 +1450,21 @@ namespace MelmeLix
             // rdo_Find_Y
             // 
             this.rdo_Find_Y.AutoSize = true;
-            this.rdo_Find_Y.Location = new System.Drawing.Point(82, 22);
+            this.rdo_Find_Y.Location = new System.Drawing.Point(70, 22);
             this.rdo_Find_Y.Name = "rdo_Find_Y";
             this.rdo_Find_Y.Text = "Y軸";
             // 
             // rdo_Find_Z
             // 
             this.rdo_Find_Z.AutoSize = true;
-            this.rdo_Find_Z.Location = new System.Drawing.Point(154, 22);
+            this.rdo_Find_Z.Location = new System.Drawing.Point(130, 22);
             this.rdo_Find_Z.Name = "rdo_Find_Z";
             this.rdo_Find_Z.Text = "Z軸";
             // 
             // rdo_Find_W
             // 
             this.rdo_Find_W.AutoSize = true;
-            this.rdo_Find_W.Location = new System.Drawing.Point(226, 22);
+            this.rdo_Find_W.Location = new System.Drawing.Point(190, 22);
             this.rdo_Find_W.Name = "rdo_Find_W";
             this.rdo_Find_W.Text = "W軸";
             // 

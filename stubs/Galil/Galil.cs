@@ -148,8 +148,8 @@ namespace Galil
                 switch (m.Groups[1].Value)
                 {
                     case "TS": return ((axis.Moving ? 0x80 : 0) | (axis.MotorOn ? 0 : 0x20) | 0x08 | 0x04 | 0x02).ToString();
-                    case "RP": return Math.Round(axis.Position).ToString(CultureInfo.InvariantCulture);
-                    case "TP": return Math.Round(axis.Position + axis.EncoderOffset).ToString(CultureInfo.InvariantCulture);
+                    case "RP": return ((long)Math.Round(axis.Position)).ToString();
+                    case "TP": return ((long)Math.Round(axis.Position + axis.EncoderOffset)).ToString();
                     default: return axis.StopCode.ToString();
                 }
             }
