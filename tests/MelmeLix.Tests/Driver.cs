@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
-using System.Drawing;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using MelmeLix;
 
 namespace MelmeLix.Tests
 {
