@@ -13,7 +13,10 @@ namespace MelmeLix
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new Form1());
+            Form1 form = new Form1();
+            // Mono learns the form's thread when its handle is made, so it is made before Load starts the status thread.
+            IntPtr handle = form.Handle;
+            Application.Run(form);
         }
     }
 }

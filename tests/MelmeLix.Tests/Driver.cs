@@ -15,19 +15,13 @@ namespace MelmeLix.Tests
     {
         public readonly Form1 Form = new Form1();
 
-        static Driver()
-        {
-            // Without a handler, Mono answers an exception inside its own message handling (its text
-            // boxes throw one now and then on Show) with Application.Exit, which would close the form.
-            Application.ThreadException += (sender, e) => Console.Error.WriteLine(e.Exception);
-        }
-
         /// <summary>Opens the form after sending the commands to the controller, and waits for the first poll.</summary>
         public static Driver Open(params string[] commands)
         {
             Driver driver = new Driver();
             foreach (string command in commands)
                 driver.Ask(command);
+            IntPtr handle = driver.Form.Handle;
             driver.Form.Show();
             driver.Until(() => driver.Get<Label>("lab_MotionStatus_X").Text.Trim() != "");
             return driver;
@@ -122,15 +116,9 @@ namespace MelmeLix.Tests
             }
         }
 
-        /// <summary>
-        /// Disposes the form and runs the finalizers now: under Mono, libgdiplus frees fonts from the
-        /// finalizer thread unsafely while another thread draws text.
-        /// </summary>
         public void Dispose()
         {
             Form.Dispose();
-            GC.Collect();
-            GC.WaitForPendingFinalizers();
         }
     }
 }
