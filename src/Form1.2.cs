@@ -15,7 +15,7 @@ namespace MelmeLix
         private void btn_JGA_Z_Click(object sender, EventArgs e)
         {
             // Only an empty field is caught here. Any other text that is not a whole number makes
-            // Convert.ToInt32 below throw before any command is sent.
+            // Convert.ToInt32 below throw before any command is sent, and the catch shows a message.
             if (txt_JG_Z.Text == "")
             {
                 MessageBox.Show("欄位不能為空。");
@@ -24,9 +24,9 @@ namespace MelmeLix
             {
                 // Acceleration and deceleration are five times the jog speed, so the axis reaches
                 // speed in about a fifth of a second. For example, a speed of 1000 gives 5000.
-                int acceleration = Convert.ToInt32(txt_JG_Z.Text) * 5;
                 try
                 {
+                    int acceleration = Convert.ToInt32(txt_JG_Z.Text) * 5;
                     // JG, AC and DC only set values for the axis. Nothing moves until BGC, so BGC
                     // must stay last.
                     DMC_1.command("JG,," + txt_JG_Z.Text, "\r", ":", true); //一定要有\r，後方":"為EOF符
@@ -38,6 +38,10 @@ namespace MelmeLix
                 catch (COMException ex)
                 {
                     txt_ErrorCode.Text = ex.Message.Trim();
+                }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                {
+                    MessageBox.Show("欄位必須為整數。");
                 }
             }
         }
@@ -54,9 +58,9 @@ namespace MelmeLix
             }
             else
             {
-                int acceleration = Convert.ToInt32(txt_JG_Z.Text) * 5;
                 try
                 {
+                    int acceleration = Convert.ToInt32(txt_JG_Z.Text) * 5;
                     // The minus sign is joined to the text as typed, so the field must hold an
                     // unsigned number.
                     DMC_1.command("JG,,-" + txt_JG_Z.Text, "\r", ":", true); //一定要有\r，後方":"為EOF符
@@ -67,6 +71,10 @@ namespace MelmeLix
                 catch (COMException ex)
                 {
                     txt_ErrorCode.Text = ex.Message.Trim();
+                }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                {
+                    MessageBox.Show("欄位必須為整數。");
                 }
             }
         }
@@ -85,9 +93,9 @@ namespace MelmeLix
             }
             else
             {
-                int acceleration = Convert.ToInt32(txt_JG_W.Text) * 5;
                 try
                 {
+                    int acceleration = Convert.ToInt32(txt_JG_W.Text) * 5;
                     DMC_1.command("JG,,," + txt_JG_W.Text, "\r", ":", true); //一定要有\r，後方":"為EOF符
                     DMC_1.command("AC,,," + acceleration, "\r", ":", true);
                     DMC_1.command("DC,,," + acceleration, "\r", ":", true);
@@ -96,6 +104,10 @@ namespace MelmeLix
                 catch (COMException ex)
                 {
                     txt_ErrorCode.Text = ex.Message.Trim();
+                }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                {
+                    MessageBox.Show("欄位必須為整數。");
                 }
             }
         }
@@ -111,9 +123,9 @@ namespace MelmeLix
             }
             else
             {
-                int acceleration = Convert.ToInt32(txt_JG_W.Text) * 5;
                 try
                 {
+                    int acceleration = Convert.ToInt32(txt_JG_W.Text) * 5;
                     DMC_1.command("JG,,,-" + txt_JG_W.Text, "\r", ":", true); //一定要有\r，後方":"為EOF符
                     DMC_1.command("AC,,," + acceleration, "\r", ":", true);
                     DMC_1.command("DC,,," + acceleration, "\r", ":", true);
@@ -122,6 +134,10 @@ namespace MelmeLix
                 catch (COMException ex)
                 {
                     txt_ErrorCode.Text = ex.Message.Trim();
+                }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                {
+                    MessageBox.Show("欄位必須為整數。");
                 }
             }
         }
@@ -231,8 +247,8 @@ namespace MelmeLix
             try
             {
                 // By the time Click runs, the check box has already toggled and CheckedChanged has
-                // already run. Setting it back to checked raises CheckedChanged again, and that
-                // sends SH for this axis.
+                // already run, sending no MO while the panel is red. Setting it back to checked
+                // raises CheckedChanged again, and that sends SH for this axis.
                 if (pnl_MotionStatus_X.BackColor == Color.Red)
                 {
                     chk_X.Checked = true;
@@ -312,7 +328,7 @@ namespace MelmeLix
                     rdo_Loop_X.Enabled = true;
                     gbx_X.Enabled = true;
                 }
-                else
+                else if (pnl_MotionStatus_X.BackColor != Color.Red)
                 {
                     // MO comes before the controls are disabled. Clearing the radio buttons keeps
                     // X from staying the chosen axis for the search buttons.
@@ -348,7 +364,7 @@ namespace MelmeLix
                     rdo_Loop_Y.Enabled = true;
                     gbx_Y.Enabled = true;
                 }
-                else
+                else if (pnl_MotionStatus_Y.BackColor != Color.Red)
                 {
                     DMC_1.command("MOB", "\r", ":", true);
                     btn_JGA_Y.Enabled = false;
@@ -382,7 +398,7 @@ namespace MelmeLix
                     rdo_Loop_Z.Enabled = true;
                     gbx_Z.Enabled = true;
                 }
-                else
+                else if (pnl_MotionStatus_Z.BackColor != Color.Red)
                 {
                     DMC_1.command("MOC", "\r", ":", true);
                     btn_JGA_Z.Enabled = false;
@@ -416,7 +432,7 @@ namespace MelmeLix
                     rdo_Loop_W.Enabled = true;
                     gbx_W.Enabled = true;
                 }
-                else
+                else if (pnl_MotionStatus_W.BackColor != Color.Red)
                 {
                     DMC_1.command("MOD", "\r", ":", true);
                     btn_JGA_W.Enabled = false;

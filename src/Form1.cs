@@ -657,12 +657,12 @@ namespace MelmeLix
             else
             {
                 // Jog acceleration and deceleration are derived as five times the jog speed, so a
-                // speed of 2000 gives AC and DC of 10000. Convert.ToInt32 runs outside the try, so
-                // non-numeric text throws FormatException and values above about 429 million
-                // overflow; neither is caught here.
-                int AC = Convert.ToInt32(txt_JG_X.Text) * 5;
+                // speed of 2000 gives AC and DC of 10000. Convert.ToInt32 runs inside the try, so
+                // text that is not a whole number shows a message before any command is sent.
+                // Values above about 429 million still overflow when multiplied by five.
                 try
                 {
+                    int AC = Convert.ToInt32(txt_JG_X.Text) * 5;
                     // JG sets only the speed. The axis does not move until BGA, and keeps jogging
                     // until a stop or abort is sent.
                     DMC_1.command("JG" + txt_JG_X.Text, "\r", ":", true);
@@ -673,6 +673,10 @@ namespace MelmeLix
                 catch (COMException ex)
                 {
                     txt_ErrorCode.Text = ex.Message.Trim();
+                }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                {
+                    MessageBox.Show("欄位必須為整數。");
                 }
             }
         }
@@ -685,9 +689,9 @@ namespace MelmeLix
             }
             else
             {
-                int AC = Convert.ToInt32(txt_JG_X.Text) * 5;
                 try
                 {
+                    int AC = Convert.ToInt32(txt_JG_X.Text) * 5;
                     // A reverse jog sends the negated speed, while AC and DC keep the positive
                     // value computed from the unsigned text. A "-" typed into the box gives
                     // "JG--n" and a negative acceleration.
@@ -700,6 +704,10 @@ namespace MelmeLix
                 {
                     txt_ErrorCode.Text = ex.Message.Trim();
                 }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                {
+                    MessageBox.Show("欄位必須為整數。");
+                }
             }
         }
 
@@ -711,9 +719,9 @@ namespace MelmeLix
             }
             else
             {
-                int AC = Convert.ToInt32(txt_JG_Y.Text) * 5;
                 try
                 {
+                    int AC = Convert.ToInt32(txt_JG_Y.Text) * 5;
                     // The leading comma targets axis B (Y), matching BGB below. AC and DC use the
                     // same single comma, so only Y's ramps change.
                     DMC_1.command("JG," + txt_JG_Y.Text, "\r", ":", true);
@@ -724,6 +732,10 @@ namespace MelmeLix
                 catch (COMException ex)
                 {
                     txt_ErrorCode.Text = ex.Message.Trim();
+                }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                {
+                    MessageBox.Show("欄位必須為整數。");
                 }
             }
         }
@@ -736,9 +748,9 @@ namespace MelmeLix
             }
             else
             {
-                int AC = Convert.ToInt32(txt_JG_Y.Text)*5;
                 try
                 {
+                    int AC = Convert.ToInt32(txt_JG_Y.Text)*5;
                     DMC_1.command("JG,-" + txt_JG_Y.Text, "\r", ":", true);
                     DMC_1.command("AC," + AC, "\r", ":", true);
                     DMC_1.command("DC," + AC, "\r", ":", true);
@@ -747,6 +759,10 @@ namespace MelmeLix
                 catch (COMException ex)
                 {
                     txt_ErrorCode.Text = ex.Message.Trim();
+                }
+                catch (Exception ex) when (ex is FormatException || ex is OverflowException)
+                {
+                    MessageBox.Show("欄位必須為整數。");
                 }
             }
         }

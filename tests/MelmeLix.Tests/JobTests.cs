@@ -98,6 +98,7 @@ namespace MelmeLix.Tests
                 Assert.Equal(new[] { "馬達運行中!!" }, driver.Dialogs(() => driver.Click("chk_X")));
                 Assert.True(driver.Get<CheckBox>("chk_X").Checked);
                 Assert.Equal(0x80, int.Parse(driver.Ask("TSA")) & 0xA0);
+                Assert.Equal("", driver.Get<TextBox>("txt_ErrorCode").Text);
             }
         }
 
@@ -146,6 +147,10 @@ namespace MelmeLix.Tests
                 for (int i = 0; i < 4; i++)
                 {
                     string axis = Axes[i].ToString(), rp = "RP" + Letters[i];
+                    driver.Set("txt_JG_" + axis, "1.5");
+                    foreach (string button in new[] { "btn_JGA_", "btn_JGD_" })
+                        Assert.Equal(new[] { "欄位必須為整數。" }, driver.Dialogs(() => driver.Click(button + axis)));
+                    Assert.Equal(0, int.Parse(driver.Ask("TS" + Letters[i])) & 0x80);
                     driver.Set("txt_JG_" + axis, "20000");
                     driver.Click("btn_JGA_" + axis);
                     driver.Until(() => int.Parse(driver.Ask(rp)) > 100);
