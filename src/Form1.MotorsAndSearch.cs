@@ -80,7 +80,7 @@ namespace MelmeLix
         }
         #endregion
 
-        #region ==== [ W Axis Motor ] ====
+        #region ==== [ W Axis Jog Mode ] ====
         /// <summary>
         /// Jogs the W axis. W is the fourth axis, so each value goes in the fourth comma slot and
         /// motion starts with BGD.
@@ -151,12 +151,11 @@ namespace MelmeLix
         /// </summary>
         private void MotorStatus()
         {
-            // The reply is converted to text and then to an integer; only bit 0x20 of it is used
-            // below.
-            int axis_a = Convert.ToInt32((Convert.ToString(DMC_1.command(String.Format("TS{0}", 'A'), "\r", ":", true))));
-            int axis_b = Convert.ToInt32((Convert.ToString(DMC_1.command(String.Format("TS{0}", 'B'), "\r", ":", true))));
-            int axis_c = Convert.ToInt32((Convert.ToString(DMC_1.command(String.Format("TS{0}", 'C'), "\r", ":", true))));
-            int axis_d = Convert.ToInt32((Convert.ToString(DMC_1.command(String.Format("TS{0}", 'D'), "\r", ":", true))));
+            // Only bit 0x20 of each reply is used below.
+            int axis_a = Convert.ToInt32(DMC_1.command("TSA", "\r", ":", true));
+            int axis_b = Convert.ToInt32(DMC_1.command("TSB", "\r", ":", true));
+            int axis_c = Convert.ToInt32(DMC_1.command("TSC", "\r", ":", true));
+            int axis_d = Convert.ToInt32(DMC_1.command("TSD", "\r", ":", true));
             #region ==== [ x axis ] ====
             // A clear 0x20 bit is taken to mean the motor is on. Setting Checked to true raises
             // CheckedChanged only if the value actually changes, and that handler sends SH and

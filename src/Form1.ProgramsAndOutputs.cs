@@ -523,12 +523,12 @@ namespace MelmeLix
 					using (StreamReader streamReader = new StreamReader(openFileDialog1.FileName, Encoding.Default))
 					{
 						string text = string.Empty;
-						string stringBuilder = "";
+						string content = "";
 						while ((text = streamReader.ReadLine()) != null)
 						{
-							stringBuilder += text + "\n";
+							content += text + "\n";
 						}
-						rtx_Program.Text = stringBuilder;
+						rtx_Program.Text = content;
 					}
 				}
 				catch

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.Text;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using System.IO;    // Include the IO utilities
+using System.IO;
 
 namespace MelmeLix
 {
@@ -656,7 +656,7 @@ namespace MelmeLix
             StringBuilder temp = new StringBuilder(255);
             // The empty default means a missing section, key or file returns empty text, not an
             // error.
-            int i = GetPrivateProfileString(Section, Key, "", temp, 255, path);
+            GetPrivateProfileString(Section, Key, "", temp, 255, path);
             return temp.ToString();
         }
         #endregion
