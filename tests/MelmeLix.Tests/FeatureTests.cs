@@ -10,10 +10,10 @@ using Xunit;
 namespace MelmeLix.Tests
 {
     /// <summary>
-    /// One test for each job of the program, through Form1's own controls against the controller
+    /// One test for each feature of the program, through Form1's own controls against the controller
     /// stand-in. Axis i of the form (X, Y, Z, W) is controller axis "ABCD"[i].
     /// </summary>
-    public class JobTests
+    public class FeatureTests
     {
         private const string Axes = "XYZW";
         private const string Letters = "ABCD";
